@@ -56,22 +56,23 @@ namespace Atomoo.Tests {
 			}
 		}
 		
+		// Clicks the unit twice: K with the kelvin value, then ℃ with the Celsius value again.
+		static void AssertUnitSwitches(AtomBox box, string point, string kelvin, string celsius) {
+			Control unit = box.Controls[point + "Unit"];
+			Control value = box.Controls[point + "Box"];
+			Click(unit);
+			Assert.Equal("K", unit.Text);
+			Assert.Equal(kelvin, value.Text);
+			Click(unit);
+			Assert.Equal("℃", unit.Text);
+			Assert.Equal(celsius, value.Text);
+		}
+		
 		[Fact]
 		public void ClickingATemperatureUnitSwitchesBetweenCelsiusAndKelvin() {
 			AtomBox box = new AtomBox(Helium());
-			Click(box.Controls["MeltingPointUnit"]);
-			Assert.Equal("K", box.Controls["MeltingPointUnit"].Text);
-			Assert.Equal("0.95", box.Controls["MeltingPointBox"].Text);
-			Click(box.Controls["MeltingPointUnit"]);
-			Assert.Equal("℃", box.Controls["MeltingPointUnit"].Text);
-			Assert.Equal("-272.2", box.Controls["MeltingPointBox"].Text);
-			
-			Click(box.Controls["BoilingPointUnit"]);
-			Assert.Equal("K", box.Controls["BoilingPointUnit"].Text);
-			Assert.Equal("4.22", box.Controls["BoilingPointBox"].Text);
-			Click(box.Controls["BoilingPointUnit"]);
-			Assert.Equal("℃", box.Controls["BoilingPointUnit"].Text);
-			Assert.Equal("-268.93", box.Controls["BoilingPointBox"].Text);
+			AssertUnitSwitches(box, "MeltingPoint", "0.95", "-272.2");
+			AssertUnitSwitches(box, "BoilingPoint", "4.22", "-268.93");
 		}
 		
 		[Fact]
