@@ -64,7 +64,8 @@ namespace Atomoo {
 			DataSet();
 			
 			// ******************** ヒント ******************** 
-			temperatureTip = new ToolTip();
+			this.components = new System.ComponentModel.Container();
+			temperatureTip = new ToolTip(this.components);
 			// A 100 ms delay makes the hint show almost at once, so users learn the unit label is
 			// clickable.
 			temperatureTip.InitialDelay = 100;
