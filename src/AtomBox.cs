@@ -12,7 +12,7 @@ namespace Atomoo {
 		AtomData atomData;
 		ToolTip temperatureTip;
 		
-		// ----ծ Start ------
+		// ------ Start ------
 		private System.ComponentModel.IContainer components;
 		
 		private Label SymbolLabel;
@@ -52,7 +52,7 @@ namespace Atomoo {
 		private Label RemarksBox;
 		private PictureBox RadioactiveBox;
 		
-		// ------Φ Ends ------
+		// ------ Ends ------
 		
 		public AtomBox(AtomData data) {
 			atomData = data;
